@@ -284,14 +284,14 @@ public class AnimScript : MonoBehaviour
             else ToLast = false;
         }
 
-        // Chooses where the scan and solution come from. With no RectInput, OrderCube's strings
+        // Chooses where the scan and solution come from. With neither pick, OrderCube's strings
         // are read again every frame.
-        if (ChoseInput.RectInput == null)
+        if (ChoseInput.RectInput == null && ChoseInput1.RectInput1 == null)
         {
             input = OrderCube.InPutC;
             output = OrderCube.OutPutC;
         }
-        if (ChoseInput.RectInput != null)
+        if (ChoseInput.RectInput != null || ChoseInput1.RectInput1 != null)
         {
             // The Special and Special2 flags are one-shot: each is cleared after its strings are
             // copied in. input and output keep those values until another source replaces them.
@@ -3302,6 +3302,8 @@ public class AnimScript : MonoBehaviour
         OrderCube.OutPutC2 = null;
         ChoseInput.RectInput = null;
         ChoseInput.RectOutput = null;
+        ChoseInput1.RectInput1 = null;
+        ChoseInput1.RectOutput1 = null;
     }
     /// <summary>
     /// A lighter reset. Unlike ChangeScene, it leaves SpecialHigh, rotateSpeed, Check.isCheck,
