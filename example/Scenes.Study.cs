@@ -31,6 +31,6 @@ public static partial class Scenes
     {
         var form = Script<Form1>("Form1");
         foreach (var f in typeof(Form1).GetFields().Where(f => f.FieldType == typeof(GameObject)))
-            ((GameObject)f.GetValue(form)).AddComponent<Image>();
+            ((GameObject)f.GetValue(form)).AddComponent<Image>().color = Color.gray;
     }
 }
