@@ -182,8 +182,15 @@ public static class RubikSolve
         return r;
     }
 
-    static int GetTwist(Cube c) => c.Co.Take(7).Aggregate(0, (x, o) => x * 3 + o);
-    static int GetFlip(Cube c) => c.Eo.Take(11).Aggregate(0, (x, o) => x * 2 + o);
+    static int GetOrientation(int[] o, int b)
+    {
+        int x = 0;
+        for (int i = 0; i < o.Length - 1; i++)
+        {
+            x = x * b + o[i];
+        }
+        return x;
+    }
 
     static void SetOrientation(int[] o, int x, int b)
     {
@@ -197,12 +204,12 @@ public static class RubikSolve
     }
 
     /// <summary>Which 4 places hold the slice edges FR FL BR BL (0..494; 494 when solved).</summary>
-    static int GetSlice(Cube c)
+    static int GetSlice(int[] ep)
     {
         int r = 0, k = 0;
         for (int i = 0; i < 12; i++)
         {
-            if (c.Ep[i] >= 8)
+            if (ep[i] >= 8)
             {
                 r += Binomial(i, ++k);
             }
@@ -210,7 +217,7 @@ public static class RubikSolve
         return r;
     }
 
-    static void SetSlice(Cube c, int r)
+    static void SetSlice(int[] ep, int r)
     {
         int other = 0, slice = 8, k = 4;
         for (int i = 11; i >= 0; i--)
@@ -218,11 +225,11 @@ public static class RubikSolve
             if (k > 0 && r >= Binomial(i, k))
             {
                 r -= Binomial(i, k--);
-                c.Ep[i] = slice++;
+                ep[i] = slice++;
             }
             else
             {
-                c.Ep[i] = other++;
+                ep[i] = other++;
             }
         }
     }
@@ -259,10 +266,6 @@ public static class RubikSolve
         }
     }
 
-    static int GetCorners(Cube c) => Rank(c.Cp, 0, 8);
-    static int GetUDEdges(Cube c) => Rank(c.Ep, 0, 8);
-    static int GetSliceEdges(Cube c) => Rank(c.Ep, 8, 4);
-
     // ----- tables, built once on first use (the type initializer runs once, thread-safely) -----
 
     static readonly int[] Phase2Moves = { 0, 1, 2, 9, 10, 11, 4, 7, 13, 16 }; // U1 U2 U3 D1 D2 D3 R2 F2 L2 B2
@@ -270,30 +273,45 @@ public static class RubikSolve
 
     static class Tables
     {
-        public static readonly int[] Twist = Build(2187, 18, (c, x) => SetOrientation(c.Co, x, 3), GetTwist);
-        public static readonly int[] Flip = Build(2048, 18, (c, x) => SetOrientation(c.Eo, x, 2), GetFlip);
-        public static readonly int[] Slice = Build(495, 18, SetSlice, GetSlice);
-        public static readonly int[] Corners = Build(40320, 10, (c, x) => Unrank(c.Cp, 0, 8, x, 0), GetCorners);
-        public static readonly int[] UDEdges = Build(40320, 10, (c, x) => Unrank(c.Ep, 0, 8, x, 0), GetUDEdges);
-        public static readonly int[] SliceEdges = Build(24, 10, (c, x) => Unrank(c.Ep, 8, 4, x, 8), GetSliceEdges);
+        // Move tables. Phase 1: corner twists, edge flips, places of the 4 slice edges (all 18 moves).
+        // Phase 2: order of the corners, of the 8 U/D edges and of the 4 slice edges (the 10 phase 2 moves).
+        public static readonly int[] Twist = Build(2187, 18, true, (p, o, x) => SetOrientation(o, x, 3), (p, o) => GetOrientation(o, 3));
+        public static readonly int[] Flip = Build(2048, 18, false, (p, o, x) => SetOrientation(o, x, 2), (p, o) => GetOrientation(o, 2));
+        public static readonly int[] Slice = Build(495, 18, false, (p, o, x) => SetSlice(p, x), (p, o) => GetSlice(p));
+        public static readonly int[] Corners = Build(40320, 10, true, (p, o, x) => Unrank(p, 0, 8, x, 0), (p, o) => Rank(p, 0, 8));
+        public static readonly int[] UDEdges = Build(40320, 10, false, (p, o, x) => Unrank(p, 0, 8, x, 0), (p, o) => Rank(p, 0, 8));
+        public static readonly int[] SliceEdges = Build(24, 10, false, (p, o, x) => Unrank(p, 8, 4, x, 8), (p, o) => Rank(p, 8, 4));
 
-        // Lower bounds on the moves still needed, by pairs of coordinates.
+        // Pruning tables: the moves still needed to finish the phase, by pairs of coordinates.
         public static readonly sbyte[] TwistSlice = Prune(Twist, Slice, 495, 18, SolvedSlice);
         public static readonly sbyte[] FlipSlice = Prune(Flip, Slice, 495, 18, SolvedSlice);
         public static readonly sbyte[] CornersSlice = Prune(Corners, SliceEdges, 24, 10, 0);
         public static readonly sbyte[] EdgesSlice = Prune(UDEdges, SliceEdges, 24, 10, 0);
 
-        /// <summary>Move table: entry x * nm + k is the coordinate after move k (of all 18, or of the 10 phase 2 moves).</summary>
-        static int[] Build(int n, int nm, Action<Cube, int> set, Func<Cube, int> get)
+        /// <summary>Move table of a corner or edge coordinate (set/get act on the permutation and orientation):
+        /// entry x * nm + k is the coordinate after move k (of all 18, or of the 10 phase 2 moves).</summary>
+        static int[] Build(int n, int nm, bool corners, Action<int[], int[], int> set, Func<int[], int[], int> get)
         {
-            var t = new int[n * nm];
+            int size = corners ? 8 : 12, mod = corners ? 3 : 2;
+            int[] p = new int[size], o = new int[size], p2 = new int[size], o2 = new int[size], t = new int[n * nm];
             for (int x = 0; x < n; x++)
             {
-                var c = new Cube();
-                set(c, x);
+                for (int i = 0; i < size; i++)
+                {
+                    p[i] = i;
+                    o[i] = 0;
+                }
+                set(p, o, x);
                 for (int k = 0; k < nm; k++)
                 {
-                    t[x * nm + k] = get(c.Mul(Moves[nm == 18 ? k : Phase2Moves[k]]));
+                    var m = Moves[nm == 18 ? k : Phase2Moves[k]];
+                    int[] mp = corners ? m.Cp : m.Ep, mo = corners ? m.Co : m.Eo;
+                    for (int i = 0; i < size; i++)
+                    {
+                        p2[i] = p[mp[i]];
+                        o2[i] = (o[mp[i]] + mo[i]) % mod;
+                    }
+                    t[x * nm + k] = get(p2, o2);
                 }
             }
             return t;
@@ -339,7 +357,7 @@ public static class RubikSolve
 
         public int[] Run()
         {
-            int twist = GetTwist(start), flip = GetFlip(start), slice = GetSlice(start);
+            int twist = GetOrientation(start.Co, 3), flip = GetOrientation(start.Eo, 2), slice = GetSlice(start.Ep);
             int h = Math.Max(Tables.TwistSlice[twist * 495 + slice], Tables.FlipSlice[flip * 495 + slice]);
             clock.Start();
             // Deepen phase 1; each phase 1 solution is completed by a phase 2 search that must beat the best so far.
@@ -392,7 +410,7 @@ public static class RubikSolve
             {
                 c = c.Mul(Moves[path[i]]);
             }
-            int corners = GetCorners(c), edges = GetUDEdges(c), slice = GetSliceEdges(c);
+            int corners = Rank(c.Cp, 0, 8), edges = Rank(c.Ep, 0, 8), slice = Rank(c.Ep, 8, 4);
             int h = Math.Max(Tables.CornersSlice[corners * 24 + slice], Tables.EdgesSlice[edges * 24 + slice]);
             for (int depth = h; n + depth <= maxLength; depth++)
             {
