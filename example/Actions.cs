@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
+using UnityEngine.Video;
 
 public static class Actions
 {
@@ -42,6 +43,12 @@ public static class Actions
                 break;
             case "load":
                 Host.Load(int.TryParse(a[1], out int i) ? Host.NameOf(i) : a[1]);
+                break;
+            case "seek": // the video's seek bar dragged to a fraction 0..1
+                var video = Host.Objects.Select(o => o.GetComponent<VideoPlayer>()).First(v => v != null);
+                video.SetVideoProgression(F(a[1]));
+                Console.WriteLine("video: " + video.GetVideoTimeCount() + " s long, at " + video.time + " s (" + video.GetVideoProgression() + ")");
+                Host.Step(Frame);
                 break;
             case "print":
                 Print();

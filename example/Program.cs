@@ -4,6 +4,7 @@ using System;
 using UnityEngine;
 
 Scenes.Register();
+Application.persistentDataPath = System.IO.Directory.CreateTempSubdirectory("app-data-").FullName; // a fresh device
 Host.Load(Host.NameOf(0));
 string line;
 while (!Application.quitRequested && (line = Console.ReadLine()) != null)

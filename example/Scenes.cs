@@ -68,5 +68,8 @@ public static partial class Scenes
     static void Video()
     {
         Script<VideoController>("VideoController");
+        var player = Get("VideoPlayer").AddComponent<UnityEngine.Video.VideoPlayer>();
+        player.frameCount = 750;
+        player.frameRate = 30;
     }
 }

@@ -75,6 +75,9 @@ namespace UnityEngine
             Time.deltaTime = deltaTime;
             time += deltaTime;
             var live = objects.ToList();
+            // The network keeps the wall clock: while a download is awaited, a frame takes its real time.
+            if (live.SelectMany(o => o.Components.OfType<MonoBehaviour>()).Any(m => m.coroutines.Any(c => c.Waiting)))
+                System.Threading.Thread.Sleep(TimeSpan.FromSeconds(deltaTime));
             foreach (var go in live)
                 foreach (var mb in Running(go).Where(m => !m.started).ToList())
                 {
