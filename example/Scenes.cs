@@ -18,7 +18,11 @@ public static partial class Scenes
         Host.Register("video", Video, 6);
         Host.Register("测试", () => Script<LoadingScene>("Loading"));
         Host.Register("Form1", Form);
-        Host.Register("ReadCamera", () => Script<ReadCamera>("ReadCamera").plane1.AddComponent<Renderer>());
+        Host.Register("ReadCamera", () =>
+        {
+            Camera.On();
+            Script<ReadCamera>("ReadCamera").plane1.AddComponent<Renderer>();
+        });
     }
 
     /// <summary>
