@@ -24,16 +24,17 @@ public class OrderCube : MonoBehaviour
     /// </summary>
     public static string InPutC4, OutPutC4;
     /// <summary>
-    /// Solve the four readings on the next frame; AnimScript raises it again on a restart.
+    /// Solve the four readings when the solve scene starts; AnimScript raises it again on a restart.
     /// </summary>
     public static bool con = true;
     /// <summary>
-    /// Put the scan in order on the next frame; AnimScript raises it again on a restart.
+    /// Put the scan in order when the solve scene starts; AnimScript raises it again on a restart.
     /// </summary>
     public static bool isPut = true;
 
-    // Update is called once per frame
-    void Update()
+    // Read once, on the scene's first frame: a restart raises the flags in the frame that leaves
+    // the scene, and they must last until the next solve scene.
+    void Start()
     {
         if (isPut)
         {
