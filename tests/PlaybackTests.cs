@@ -6,8 +6,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-using Stickers = System.Collections.Generic.Dictionary<((int, int, int) at, (int, int, int) side), char>;
-
 public class PlaybackTests
 {
     [Theory]
@@ -15,15 +13,15 @@ public class PlaybackTests
     [InlineData("SpecialHighButton", 0.5)]
     public void WholeRunPaintsTheScanAndPlaysItToASolvedCube(string speed, float firstStep)
     {
-        string[] example = File.ReadAllLines(Path.Combine(AppContext.BaseDirectory, "../../../../example/playback.txt"));
+        string[] example = File.ReadAllLines(Path.Combine(AppContext.BaseDirectory, "../../../../example/tour.txt"));
         string scramble = example.First(l => l.StartsWith("# scramble: "))["# scramble: ".Length..];
-        Assert.Equal("RULBDF".Select(f => "show " + Face(scramble, f)), example.Where(l => l.StartsWith("show ")));
 
         Play.Open("0");
         Play.Do("click UI_Comtroller." + speed);
         Scan(scramble);
+        Assert.Equal("RULBDF".Select(f => "show " + Face(f)), example.Where(l => l.StartsWith("show ")));
         Play.Do("load 2", "wait 2");
-        Assert.Equal(Sorted(Model(scramble)), Sorted(Cube()));
+        Assert.Equal(Cube.Apply(Cube.Solved, scramble), Painted());
         int n = AnimScript.countZ;
         Play.Do("click AnimScript.PlayN", $"wait {firstStep}");
         Assert.Equal($"1/{n}", Text("textc"));
@@ -33,7 +31,7 @@ public class PlaybackTests
         Assert.Equal(new[] { false, false, false, true }, new[] { "PlayButton", "PauseButton", "RIGHT", "LEFT" }.Select(Play.Shown));
         Assert.Equal(1, Play.Obj("PlayPS").GetComponent<ParticleSystem>().playCount);
         Assert.Equal(1, Play.Obj("PlayPS").GetComponent<AudioSource>().playCount);
-        Assert.Equal(Sorted(Model("")), Sorted(Cube()));
+        Assert.Equal(Cube.Solved, Painted());
         // At SpecialHigh AnimScript reads X1..X39 every frame and throws past the last move.
         Assert.Equal(speed == "SpecialHighButton" ? 1 : 0, Play.Logs.Count(l => l.StartsWith("NullReferenceException")));
     }
@@ -42,20 +40,20 @@ public class PlaybackTests
     public void NextAndLastStepOneMoveEachAfterItsLockoutAndPlayFBringsTheArrowsBack()
     {
         Open("U3 R3");
-        Stickers start = Cube();
+        string start = Painted();
         Play.Do("click AnimScript.Next", "click AnimScript.Last");
         Assert.Equal(1, AnimScript.count);
         Assert.False(Play.Shown("LEFT"));
         Play.Do("wait 2");
-        Assert.Equal(Sorted(Apply(start, AnimScript.X1)), Sorted(Cube()));
+        Assert.Equal(Cube.Apply(start, AnimScript.X1), Painted());
         Assert.True(Play.Shown("LEFT"));
 
         Play.Do("click AnimScript.Last", "click AnimScript.Next", "wait 2");
         Assert.Equal(0, AnimScript.count);
-        Assert.Equal(Sorted(start), Sorted(Cube()));
+        Assert.Equal(start, Painted());
         Play.Do("click AnimScript.Last", "wait 2");
         Assert.Equal("0/2", Text("textc"));
-        Assert.Equal(Sorted(start), Sorted(Cube()));
+        Assert.Equal(start, Painted());
 
         Play.Do("click AnimScript.PlayN", "wait 0.1");
         Assert.False(Play.Shown("RIGHT") || Play.Shown("LEFT"));
@@ -72,8 +70,8 @@ public class PlaybackTests
         Open(scramble);
         Assert.Equal(solution, OrderCube.OutPutC);
         Play.Do("click AnimScript.Next", "wait 7");
-        Assert.Equal(Sorted(Model("")), Sorted(Cube()));
-        Assert.All(Play.Obj("Cube").transform.Cast<Transform>(), c => Assert.True((c.position - Near(c.position)).magnitude < 1e-4f));
+        Assert.Equal(Cube.Solved, Painted());
+        Assert.All(Play.Obj("Cube").transform.Cast<Transform>(), c => Assert.True((c.position - new Vector3(MathF.Round(c.position.x), MathF.Round(c.position.y), MathF.Round(c.position.z))).magnitude < 1e-4f));
     }
 
     [Fact]
@@ -93,11 +91,11 @@ public class PlaybackTests
 
         Scan("L2 B1");
         Play.Do("load 2", "wait 1");
-        Assert.Equal(Sorted(Model("L2 B1")), Sorted(Cube()));
+        Assert.Equal(Cube.Apply(Cube.Solved, "L2 B1"), Painted());
         int n = AnimScript.countZ;
         Play.Do("click AnimScript.PlayN", $"wait {n * 6 + 5}");
         Assert.Equal($"{n}/{n}", Text("textc"));
-        Assert.Equal(Sorted(Model("")), Sorted(Cube()));
+        Assert.Equal(Cube.Solved, Painted());
     }
 
     [Fact]
@@ -127,14 +125,6 @@ public class PlaybackTests
         Assert.True(Application.quitRequested);
     }
 
-    // ----- test-only cube model: sticker (cubie position, outward side) -> face letter, in the
-    // scene's axes (R +x, U +y, F -z) -----
-
-    /// <summary>Where each TakePhoto slot sits on the cube (DESIGN.md's sticker table).</summary>
-    const string Table = "UF U8 F2 | UR U6 R2 | UB U2 B2 | UL U4 L2 | DF D2 F8 | DR D6 R8 | DB D8 B8 | DL D4 L8 | "
-        + "FR F6 R4 | FL F4 L6 | BR B4 R6 | BL B6 L4 | UFR U9 F3 R1 | URB U3 R3 B1 | UBL U1 B3 L1 | ULF U7 L3 F1 | "
-        + "DRF D3 R7 F9 | DFL D1 F7 L9 | DLB D7 L7 B9 | DBR D9 B7 R9";
-
     /// <summary>The colours AnimScript paints per letter.</summary>
     static readonly Dictionary<char, Color> Paint = new Dictionary<char, Color>
     {
@@ -151,88 +141,22 @@ public class PlaybackTests
         Play.Do("wait 2");
     }
 
-    /// <summary>Each TakePhoto slot ("U8") and the letter it reads on the scrambled cube.</summary>
-    static Dictionary<string, char> Slots(string scramble)
+    /// <summary>What the scan of the scrambled cube leaves in TakePhoto's fields.</summary>
+    static void Scan(string scramble) => Cube.Scan(Cube.Apply(Cube.Solved, scramble));
+
+    /// <summary>One face as `show` takes it, from TakePhoto's fields: slots 1 to 9, the centre its own letter.</summary>
+    static string Face(char face) => string.Concat("123456789".Select(n => n == '5' ? face.ToString()
+        : (string)typeof(TakePhoto).GetField((face == 'L' ? "Left" : face.ToString()) + n).GetValue(null)));
+
+    /// <summary>The 3D cube read back as a solver string: at each place, the letter of the colour
+    /// painted on the sticker that faces each of its sides.</summary>
+    static string Painted() => string.Join(" ", Scenes.Pieces.Select(place => string.Concat(place.Select(side =>
     {
-        Stickers cube = Model(scramble);
-        var slots = new Dictionary<string, char>();
-        foreach (string[] p in Table.Split(" | ").Select(e => e.Split(' ')))
-        {
-            for (int k = 0; k < p[0].Length; k++)
-            {
-                slots[p[k + 1]] = cube[(Pos(p[0]), Ax(p[0][k]))];
-            }
-        }
-        return slots;
-    }
-
-    /// <summary>What the scan leaves: TakePhoto's fields for the scrambled cube.</summary>
-    static void Scan(string scramble)
-    {
-        foreach (var s in Slots(scramble))
-        {
-            typeof(TakePhoto).GetField((s.Key[0] == 'L' ? "Left" : s.Key[..1]) + s.Key[1]).SetValue(null, s.Value.ToString());
-        }
-    }
-
-    /// <summary>One face as `show` takes it: slots 1 to 9, the centre its own letter.</summary>
-    static string Face(string scramble, char face) =>
-        string.Concat("123456789".Select(n => n == '5' ? face : Slots(scramble)[$"{face}{n}"]));
-
-    static Stickers Model(string moves) =>
-        Apply(Scenes.Pieces.SelectMany(p => p.Select(f => (Pos(p), Ax(f)))).ToDictionary(s => s, s => Letter(s.Item2)), moves);
-
-    /// <summary>Each move turns its layer clockwise as seen looking at the face: v -> a(a.v) + a x v.</summary>
-    static Stickers Apply(Stickers cube, string moves)
-    {
-        foreach (string m in moves.Split(' ', StringSplitOptions.RemoveEmptyEntries))
-        {
-            var a = Ax(m[0]);
-            for (int q = 0; q < m[1] - '0'; q++)
-            {
-                cube = cube.ToDictionary(s => Dot(s.Key.at, a) == 1 ? (Turn(s.Key.at, a), Turn(s.Key.side, a)) : s.Key, s => s.Value);
-            }
-        }
-        return cube;
-    }
-
-    /// <summary>The painted stickers of the 3D cube, where they now stand.</summary>
-    static Stickers Cube()
-    {
-        var cube = new Stickers();
-        foreach (Transform cubie in Scenes.Pieces.Select(p => Play.Obj(p).transform))
-        {
-            foreach (Transform sticker in cubie)
-            {
-                foreach (var p in Paint.Where(p => p.Value == sticker.GetComponent<Renderer>().material.color))
-                {
-                    cube[(Round(cubie.position), Round((sticker.position - cubie.position) * 2))] = p.Key;
-                }
-            }
-        }
-        return cube;
-    }
-
-    static List<string> Sorted(Stickers cube) => cube.Select(s => $"{s.Key.at} {s.Key.side} {s.Value}").OrderBy(s => s).ToList();
+        Vector3 at = place.Aggregate(Vector3.zero, (v, c) => v + Scenes.Axis(c));
+        Transform cubie = Play.Obj("Cube").transform.Cast<Transform>().First(c => (c.position - at).magnitude < 0.1f);
+        Transform sticker = cubie.Cast<Transform>().First(t => ((t.position - cubie.position) * 2 - Scenes.Axis(side)).magnitude < 0.1f);
+        return Paint.First(p => p.Value == sticker.GetComponent<Renderer>().material.color).Key;
+    }))));
 
     static string Text(string name) => Play.Obj(name).GetComponent<Text>().text;
-
-    static (int, int, int) Ax(char face) => Round(Scenes.Axis(face));
-
-    static char Letter((int, int, int) side) => "RLUDFB".First(f => Ax(f) == side);
-
-    static (int, int, int) Pos(string place) =>
-        place.Select(Ax).Aggregate((0, 0, 0), (s, v) => (s.Item1 + v.Item1, s.Item2 + v.Item2, s.Item3 + v.Item3));
-
-    static Vector3 Near(Vector3 v) => new Vector3(MathF.Round(v.x), MathF.Round(v.y), MathF.Round(v.z));
-
-    static (int, int, int) Round(Vector3 v) => ((int)MathF.Round(v.x), (int)MathF.Round(v.y), (int)MathF.Round(v.z));
-
-    static int Dot((int X, int Y, int Z) u, (int X, int Y, int Z) v) => u.X * v.X + u.Y * v.Y + u.Z * v.Z;
-
-    static (int, int, int) Turn((int X, int Y, int Z) v, (int X, int Y, int Z) a)
-    {
-        int d = Dot(a, v);
-        return (a.X * d + a.Y * v.Z - a.Z * v.Y, a.Y * d + a.Z * v.X - a.X * v.Z, a.Z * d + a.X * v.Y - a.Y * v.X);
-    }
 }
