@@ -12,10 +12,9 @@ namespace UnityEngine
     public static class Time
     {
         public static float deltaTime;
-        public static float time => Host.time;
     }
 
-    public enum KeyCode { None, Escape, Space, Return }
+    public enum KeyCode { None, Escape }
 
     public static class Input
     {
@@ -53,7 +52,6 @@ namespace UnityEngine
     public static class SleepTimeout
     {
         public const int NeverSleep = -1;
-        public const int SystemSetting = -2;
     }
 
     /// <summary>The screen shows the camera frame 1:1.</summary>
@@ -62,7 +60,7 @@ namespace UnityEngine
         internal static Color[,] frame;
         public static int width => frame?.GetLength(0) ?? 1080;
         public static int height => frame?.GetLength(1) ?? 1920;
-        public static int sleepTimeout = SleepTimeout.SystemSetting;
+        public static int sleepTimeout;
 
         internal static Color Pixel(int x, int y) =>
             frame == null || x < 0 || y < 0 || x >= frame.GetLength(0) || y >= frame.GetLength(1) ? Color.black : frame[x, y];
@@ -91,7 +89,6 @@ namespace UnityEngine
 
         public Color GetPixel(int x, int y) =>
             pixels[Math.Clamp(x, 0, width - 1), Math.Clamp(y, 0, height - 1)];
-        public void SetPixel(int x, int y, Color c) { pixels[x, y] = c; }
 
         /// <summary>Copies a rectangle of the screen (the camera frame) to (destX, destY).</summary>
         public void ReadPixels(Rect source, int destX, int destY, bool recalculateMipMaps = true)
@@ -174,27 +171,23 @@ namespace UnityEngine
     public class WaitForEndOfFrame : YieldInstruction { }
 
     /// <summary>A real HTTP GET with the ordinary .NET client, which honours the standard proxy setting.</summary>
-    public class WWW : IDisposable
+    public class WWW
     {
         static readonly HttpClient client = new HttpClient();
         readonly Task<byte[]> task;
-        public string url { get; }
-        public string error { get; private set; }
 
+        /// <summary>A failed request gives what it got: an error page's bytes, or none.</summary>
         public WWW(string url)
         {
-            this.url = url;
             task = Task.Run(async () =>
             {
                 try
                 {
                     var response = await client.GetAsync(url);
-                    if (!response.IsSuccessStatusCode) error = ((int)response.StatusCode) + " " + response.ReasonPhrase;
                     return await response.Content.ReadAsByteArrayAsync();
                 }
-                catch (Exception e)
+                catch (HttpRequestException)
                 {
-                    error = e.Message;
                     return new byte[0];
                 }
             });
@@ -202,8 +195,6 @@ namespace UnityEngine
 
         public bool isDone => task.IsCompleted;
         public byte[] bytes => task.Result;
-        public string text => System.Text.Encoding.UTF8.GetString(bytes);
-        public void Dispose() { }
     }
 }
 
