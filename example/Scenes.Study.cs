@@ -26,11 +26,4 @@ public static partial class Scenes
         foreach (var f in typeof(UI_ControllerS1).GetFields().Where(f => f.FieldType == typeof(GameObject) && f.Name != "BG"))
             ((GameObject)f.GetValue(s1)).SetActive(false);
     }
-
-    static void Form()
-    {
-        var form = Script<Form1>("Form1");
-        foreach (var f in typeof(Form1).GetFields().Where(f => f.FieldType == typeof(GameObject)))
-            ((GameObject)f.GetValue(form)).AddComponent<Image>().color = Color.gray;
-    }
 }

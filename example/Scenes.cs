@@ -76,4 +76,12 @@ public static partial class Scenes
         player.frameCount = 750;
         player.frameRate = 30;
     }
+
+    /// <summary>Form1 with its 48 sticker Images, unpainted (grey) until the user colours them.</summary>
+    static void Form()
+    {
+        var form = Script<Form1>("Form1");
+        foreach (var f in typeof(Form1).GetFields().Where(f => f.FieldType == typeof(GameObject)))
+            ((GameObject)f.GetValue(form)).AddComponent<Image>().color = Color.gray;
+    }
 }
