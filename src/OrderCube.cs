@@ -63,9 +63,8 @@ public class OrderCube : MonoBehaviour
         {
             return RubikSolve.GetResult(input);
         }
-        catch (System.Exception e)
+        catch (System.Exception)
         {
-            Debug.Log(e.Message);
             return null;
         }
     }
