@@ -1563,9 +1563,10 @@ public class AnimScript : MonoBehaviour
         }
         // Splits the solution into moves. Move n is read from output[3(n-1)] and output[3(n-1)+1],
         // with one separator after it. countZ ends as the number of the last move whose start
-        // index is no more than output.Length. For example, "R1 U2 F3" has length 8: X1="R1",
-        // X2="U2", X3="F3", and 9 > 8 stops it, so countZ=3. Each pass of the outer loop writes
-        // the same values, so the result does not depend on how many passes run.
+        // index is less than output.Length. For example, "R1 U2 F3" has length 8, or 9 with a
+        // trailing separator: X1="R1", X2="U2", X3="F3", and index 9 stops it, so countZ=3. Each
+        // pass of the outer loop writes the same values, so the result does not depend on how
+        // many passes run.
         if (output != null)
         {
 
@@ -1573,242 +1574,242 @@ public class AnimScript : MonoBehaviour
             {
                 // An empty output skips the outer loop altogether, so countZ and X1 keep whatever
                 // values they held before.
-                if (1 <= output.Length)
+                if (1 < output.Length)
                 {
 
                     X1 = output[0].ToString() + output[1];
 
                     countZ = 1;
                 }
-                if (3 <= output.Length)
+                if (3 < output.Length)
                 {
 
                     X2 = output[3].ToString() + output[4];
                     countZ = 2;
                 }
-                if (6 <= output.Length)
+                if (6 < output.Length)
                 {
 
                     X3 = output[6].ToString() + output[7];
                     countZ = 3;
                 }
-                if (9 <= output.Length)
+                if (9 < output.Length)
                 {
 
                     X4 = output[9].ToString() + output[10];
                     countZ = 4;
                 }
-                if (12 <= output.Length)
+                if (12 < output.Length)
                 {
 
                     X5 = output[12].ToString() + output[13];
                     countZ = 5;
                 }
-                if (15 <= output.Length)
+                if (15 < output.Length)
                 {
 
                     X6 = output[15].ToString() + output[16];
                     countZ = 6;
                 }
-                if (18 <= output.Length)
+                if (18 < output.Length)
                 {
 
                     X7 = output[18].ToString() + output[19];
                     countZ = 7;
                 }
-                if (21 <= output.Length)
+                if (21 < output.Length)
                 {
 
                     X8 = output[21].ToString() + output[22];
                     countZ = 8;
                 }
-                if (24 <= output.Length)
+                if (24 < output.Length)
                 {
 
                     X9 = output[24].ToString() + output[25];
                     countZ = 9;
                 }
-                if (27 <= output.Length)
+                if (27 < output.Length)
                 {
 
                     X10 = output[27].ToString() + output[28];
                     countZ = 10;
                 }
-                if (30 <= output.Length)
+                if (30 < output.Length)
                 {
 
                     X11 = output[30].ToString() + output[31];
                     countZ = 11;
                 }
-                if (33 <= output.Length)
+                if (33 < output.Length)
                 {
 
                     X12 = output[33].ToString() + output[34];
                     countZ = 12;
                 }
-                if (36 <= output.Length)
+                if (36 < output.Length)
                 {
 
                     X13 = output[36].ToString() + output[37];
                     countZ = 13;
                 }
-                if (39 <= output.Length)
+                if (39 < output.Length)
                 {
 
                     X14 = output[39].ToString() + output[40];
                     countZ = 14;
                 }
-                if (42 <= output.Length)
+                if (42 < output.Length)
                 {
 
                     X15 = output[42].ToString() + output[43];
                     countZ = 15;
                 }
-                if (45 <= output.Length)
+                if (45 < output.Length)
                 {
 
                     X16 = output[45].ToString() + output[46];
                     countZ = 16;
                 }
-                if (48 <= output.Length)
+                if (48 < output.Length)
                 {
 
                     X17 = output[48].ToString() + output[49];
                     countZ = 17;
                 }
-                if (51 <= output.Length)
+                if (51 < output.Length)
                 {
 
                     X18 = output[51].ToString() + output[52];
                     countZ = 18;
                 }
-                if (54 <= output.Length)
+                if (54 < output.Length)
                 {
 
                     X19 = output[54].ToString() + output[55];
                     countZ = 19;
                 }
-                if (57 <= output.Length)
+                if (57 < output.Length)
                 {
 
                     X20 = output[57].ToString() + output[58];
                     countZ = 20;
                 }
-                if (60 <= output.Length)
+                if (60 < output.Length)
                 {
 
                     X21 = output[60].ToString() + output[61];
                     countZ = 21;
                 }
-                if (63 <= output.Length)
+                if (63 < output.Length)
                 {
 
                     X22 = output[63].ToString() + output[64];
                     countZ = 22;
                 }
-                if (66 <= output.Length)
+                if (66 < output.Length)
                 {
 
                     X23 = output[66].ToString() + output[67];
                     countZ = 23;
                 }
-                if (69 <= output.Length)
+                if (69 < output.Length)
                 {
 
                     X24 = output[69].ToString() + output[70];
                     countZ = 24;
                 }
-                if (72 <= output.Length)
+                if (72 < output.Length)
                 {
 
                     X25 = output[72].ToString() + output[73];
                     countZ = 25;
                 }
-                if (75 <= output.Length)
+                if (75 < output.Length)
                 {
 
                     X26 = output[75].ToString() + output[76];
                     countZ = 26;
                 }
-                if (78 <= output.Length)
+                if (78 < output.Length)
                 {
 
                     X27 = output[78].ToString() + output[79];
                     countZ = 27;
                 }
-                if (81 <= output.Length)
+                if (81 < output.Length)
                 {
 
                     X28 = output[81].ToString() + output[82];
                     countZ = 28;
                 }
-                if (84 <= output.Length)
+                if (84 < output.Length)
                 {
 
                     X29 = output[84].ToString() + output[85];
                     countZ = 29;
                 }
-                if (87 <= output.Length)
+                if (87 < output.Length)
                 {
 
                     X30 = output[87].ToString() + output[88];
                     countZ = 30;
                 }
-                if (90 <= output.Length)
+                if (90 < output.Length)
                 {
 
                     X31 = output[90].ToString() + output[91];
                     countZ = 31;
                 }
-                if (93 <= output.Length)
+                if (93 < output.Length)
                 {
 
                     X32 = output[93].ToString() + output[94];
                     countZ = 32;
                 }
-                if (96 <= output.Length)
+                if (96 < output.Length)
                 {
 
                     X33 = output[96].ToString() + output[97];
                     countZ = 33;
                 }
-                if (99 <= output.Length)
+                if (99 < output.Length)
                 {
 
                     X34 = output[99].ToString() + output[100];
                     countZ = 34;
                 }
-                if (102 <= output.Length)
+                if (102 < output.Length)
                 {
 
                     X35 = output[102].ToString() + output[103];
                     countZ = 35;
                 }
-                if (105 <= output.Length)
+                if (105 < output.Length)
                 {
 
                     X36 = output[105].ToString() + output[106];
                     countZ = 36;
                 }
-                if (108 <= output.Length)
+                if (108 < output.Length)
                 {
 
                     X37 = output[108].ToString() + output[109];
                     countZ = 37;
                 }
-                if (111 <= output.Length)
+                if (111 < output.Length)
                 {
 
                     X38 = output[111].ToString() + output[112];
                     countZ = 38;
                 }
-                if (114 <= output.Length)
+                if (114 < output.Length)
                 {
 
                     X39 = output[114].ToString() + output[115];
                     countZ = 39;
                 }
-                if (117 <= output.Length)
+                if (117 < output.Length)
                 {
 
                     X40 = output[117].ToString() + output[118];
@@ -1835,321 +1836,321 @@ public class AnimScript : MonoBehaviour
         }
         // At High speed the rotation speed follows each move's digit: 1 or 3 gives 4, and 2 gives
         // 2. The checks run from X1 to X39 and each one overwrites the last, so the last of these
-        // moves with a matching digit decides the value. All of X1 to X39 are indexed here, so the
-        // branch expects every one of them to hold a move.
+        // moves with a matching digit decides the value. Slots past the last move are null and
+        // match neither digit.
         if (UI_Comtroller.High)
         {
             timeTest = 0.2f;
             timebool = true;
-            if (X1[1].ToString() == "1" || X1[1].ToString() == "3")
+            if (X1?[1].ToString() == "1" || X1?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X1[1].ToString() == "2")
+            if (X1?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X2[1].ToString() == "1" || X2[1].ToString() == "3")
+            if (X2?[1].ToString() == "1" || X2?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X2[1].ToString() == "2")
+            if (X2?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X3[1].ToString() == "1" || X3[1].ToString() == "3")
+            if (X3?[1].ToString() == "1" || X3?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X3[1].ToString() == "2")
+            if (X3?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X4[1].ToString() == "1" || X4[1].ToString() == "3")
+            if (X4?[1].ToString() == "1" || X4?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X4[1].ToString() == "2")
+            if (X4?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X5[1].ToString() == "1" || X5[1].ToString() == "3")
+            if (X5?[1].ToString() == "1" || X5?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X5[1].ToString() == "2")
+            if (X5?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X6[1].ToString() == "1" || X6[1].ToString() == "3")
+            if (X6?[1].ToString() == "1" || X6?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X6[1].ToString() == "2")
+            if (X6?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X7[1].ToString() == "1" || X7[1].ToString() == "3")
+            if (X7?[1].ToString() == "1" || X7?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X7[1].ToString() == "2")
+            if (X7?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X8[1].ToString() == "1" || X8[1].ToString() == "3")
+            if (X8?[1].ToString() == "1" || X8?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X8[1].ToString() == "2")
+            if (X8?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X9[1].ToString() == "1" || X9[1].ToString() == "3")
+            if (X9?[1].ToString() == "1" || X9?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X9[1].ToString() == "2")
+            if (X9?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X10[1].ToString() == "1" || X10[1].ToString() == "3")
+            if (X10?[1].ToString() == "1" || X10?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X10[1].ToString() == "2")
+            if (X10?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X11[1].ToString() == "1" || X11[1].ToString() == "3")
+            if (X11?[1].ToString() == "1" || X11?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X11[1].ToString() == "2")
+            if (X11?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X12[1].ToString() == "1" || X12[1].ToString() == "3")
+            if (X12?[1].ToString() == "1" || X12?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X12[1].ToString() == "2")
+            if (X12?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X13[1].ToString() == "1" || X13[1].ToString() == "3")
+            if (X13?[1].ToString() == "1" || X13?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X13[1].ToString() == "2")
+            if (X13?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X14[1].ToString() == "1" || X14[1].ToString() == "3")
+            if (X14?[1].ToString() == "1" || X14?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X14[1].ToString() == "2")
+            if (X14?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X15[1].ToString() == "1" || X15[1].ToString() == "3")
+            if (X15?[1].ToString() == "1" || X15?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X15[1].ToString() == "2")
+            if (X15?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X16[1].ToString() == "1" || X16[1].ToString() == "3")
+            if (X16?[1].ToString() == "1" || X16?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X16[1].ToString() == "2")
+            if (X16?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X17[1].ToString() == "1" || X17[1].ToString() == "3")
+            if (X17?[1].ToString() == "1" || X17?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X17[1].ToString() == "2")
+            if (X17?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X18[1].ToString() == "1" || X18[1].ToString() == "3")
+            if (X18?[1].ToString() == "1" || X18?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X18[1].ToString() == "2")
+            if (X18?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X19[1].ToString() == "1" || X19[1].ToString() == "3")
+            if (X19?[1].ToString() == "1" || X19?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X19[1].ToString() == "2")
+            if (X19?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X20[1].ToString() == "1" || X20[1].ToString() == "3")
+            if (X20?[1].ToString() == "1" || X20?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X20[1].ToString() == "2")
+            if (X20?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X21[1].ToString() == "1" || X21[1].ToString() == "3")
+            if (X21?[1].ToString() == "1" || X21?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X21[1].ToString() == "2")
+            if (X21?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X22[1].ToString() == "1" || X22[1].ToString() == "3")
+            if (X22?[1].ToString() == "1" || X22?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X22[1].ToString() == "2")
+            if (X22?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X23[1].ToString() == "1" || X23[1].ToString() == "3")
+            if (X23?[1].ToString() == "1" || X23?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X23[1].ToString() == "2")
+            if (X23?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X24[1].ToString() == "1" || X24[1].ToString() == "3")
+            if (X24?[1].ToString() == "1" || X24?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X24[1].ToString() == "2")
+            if (X24?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X25[1].ToString() == "1" || X25[1].ToString() == "3")
+            if (X25?[1].ToString() == "1" || X25?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X25[1].ToString() == "2")
+            if (X25?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X26[1].ToString() == "1" || X26[1].ToString() == "3")
+            if (X26?[1].ToString() == "1" || X26?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X26[1].ToString() == "2")
+            if (X26?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X27[1].ToString() == "1" || X27[1].ToString() == "3")
+            if (X27?[1].ToString() == "1" || X27?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X27[1].ToString() == "2")
+            if (X27?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X28[1].ToString() == "1" || X28[1].ToString() == "3")
+            if (X28?[1].ToString() == "1" || X28?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X28[1].ToString() == "2")
+            if (X28?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X29[1].ToString() == "1" || X29[1].ToString() == "3")
+            if (X29?[1].ToString() == "1" || X29?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X29[1].ToString() == "2")
+            if (X29?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X30[1].ToString() == "1" || X30[1].ToString() == "3")
+            if (X30?[1].ToString() == "1" || X30?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X30[1].ToString() == "2")
+            if (X30?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X31[1].ToString() == "1" || X31[1].ToString() == "3")
+            if (X31?[1].ToString() == "1" || X31?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X31[1].ToString() == "2")
+            if (X31?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X32[1].ToString() == "1" || X32[1].ToString() == "3")
+            if (X32?[1].ToString() == "1" || X32?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X32[1].ToString() == "2")
+            if (X32?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X33[1].ToString() == "1" || X33[1].ToString() == "3")
+            if (X33?[1].ToString() == "1" || X33?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X33[1].ToString() == "2")
+            if (X33?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X34[1].ToString() == "1" || X34[1].ToString() == "3")
+            if (X34?[1].ToString() == "1" || X34?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X34[1].ToString() == "2")
+            if (X34?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X35[1].ToString() == "1" || X35[1].ToString() == "3")
+            if (X35?[1].ToString() == "1" || X35?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X35[1].ToString() == "2")
+            if (X35?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X36[1].ToString() == "1" || X36[1].ToString() == "3")
+            if (X36?[1].ToString() == "1" || X36?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X36[1].ToString() == "2")
+            if (X36?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X37[1].ToString() == "1" || X37[1].ToString() == "3")
+            if (X37?[1].ToString() == "1" || X37?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X37[1].ToString() == "2")
+            if (X37?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X38[1].ToString() == "1" || X38[1].ToString() == "3")
+            if (X38?[1].ToString() == "1" || X38?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X38[1].ToString() == "2")
+            if (X38?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
-            if (X39[1].ToString() == "1" || X39[1].ToString() == "3")
+            if (X39?[1].ToString() == "1" || X39?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 4;
             }
-            if (X39[1].ToString() == "2")
+            if (X39?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 2;
             }
@@ -2161,315 +2162,315 @@ public class AnimScript : MonoBehaviour
         {
             timeTest = 0.05f;
             timebool = true;
-            if (X1[1].ToString() == "1" || X1[1].ToString() == "3")
+            if (X1?[1].ToString() == "1" || X1?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X1[1].ToString() == "2")
+            if (X1?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X2[1].ToString() == "1" || X2[1].ToString() == "3")
+            if (X2?[1].ToString() == "1" || X2?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X2[1].ToString() == "2")
+            if (X2?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X3[1].ToString() == "1" || X3[1].ToString() == "3")
+            if (X3?[1].ToString() == "1" || X3?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X3[1].ToString() == "2")
+            if (X3?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X4[1].ToString() == "1" || X4[1].ToString() == "3")
+            if (X4?[1].ToString() == "1" || X4?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X4[1].ToString() == "2")
+            if (X4?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X5[1].ToString() == "1" || X5[1].ToString() == "3")
+            if (X5?[1].ToString() == "1" || X5?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X5[1].ToString() == "2")
+            if (X5?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X6[1].ToString() == "1" || X6[1].ToString() == "3")
+            if (X6?[1].ToString() == "1" || X6?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X6[1].ToString() == "2")
+            if (X6?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X7[1].ToString() == "1" || X7[1].ToString() == "3")
+            if (X7?[1].ToString() == "1" || X7?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X7[1].ToString() == "2")
+            if (X7?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X8[1].ToString() == "1" || X8[1].ToString() == "3")
+            if (X8?[1].ToString() == "1" || X8?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X8[1].ToString() == "2")
+            if (X8?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X9[1].ToString() == "1" || X9[1].ToString() == "3")
+            if (X9?[1].ToString() == "1" || X9?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X9[1].ToString() == "2")
+            if (X9?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X10[1].ToString() == "1" || X10[1].ToString() == "3")
+            if (X10?[1].ToString() == "1" || X10?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X10[1].ToString() == "2")
+            if (X10?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X11[1].ToString() == "1" || X11[1].ToString() == "3")
+            if (X11?[1].ToString() == "1" || X11?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X11[1].ToString() == "2")
+            if (X11?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X12[1].ToString() == "1" || X12[1].ToString() == "3")
+            if (X12?[1].ToString() == "1" || X12?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X12[1].ToString() == "2")
+            if (X12?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X13[1].ToString() == "1" || X13[1].ToString() == "3")
+            if (X13?[1].ToString() == "1" || X13?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X13[1].ToString() == "2")
+            if (X13?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X14[1].ToString() == "1" || X14[1].ToString() == "3")
+            if (X14?[1].ToString() == "1" || X14?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X14[1].ToString() == "2")
+            if (X14?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X15[1].ToString() == "1" || X15[1].ToString() == "3")
+            if (X15?[1].ToString() == "1" || X15?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X15[1].ToString() == "2")
+            if (X15?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X16[1].ToString() == "1" || X16[1].ToString() == "3")
+            if (X16?[1].ToString() == "1" || X16?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X16[1].ToString() == "2")
+            if (X16?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X17[1].ToString() == "1" || X17[1].ToString() == "3")
+            if (X17?[1].ToString() == "1" || X17?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X17[1].ToString() == "2")
+            if (X17?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X18[1].ToString() == "1" || X18[1].ToString() == "3")
+            if (X18?[1].ToString() == "1" || X18?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X18[1].ToString() == "2")
+            if (X18?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X19[1].ToString() == "1" || X19[1].ToString() == "3")
+            if (X19?[1].ToString() == "1" || X19?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X19[1].ToString() == "2")
+            if (X19?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X20[1].ToString() == "1" || X20[1].ToString() == "3")
+            if (X20?[1].ToString() == "1" || X20?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X20[1].ToString() == "2")
+            if (X20?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X21[1].ToString() == "1" || X21[1].ToString() == "3")
+            if (X21?[1].ToString() == "1" || X21?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X21[1].ToString() == "2")
+            if (X21?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X22[1].ToString() == "1" || X22[1].ToString() == "3")
+            if (X22?[1].ToString() == "1" || X22?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X22[1].ToString() == "2")
+            if (X22?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X23[1].ToString() == "1" || X23[1].ToString() == "3")
+            if (X23?[1].ToString() == "1" || X23?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X23[1].ToString() == "2")
+            if (X23?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X24[1].ToString() == "1" || X24[1].ToString() == "3")
+            if (X24?[1].ToString() == "1" || X24?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X24[1].ToString() == "2")
+            if (X24?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X25[1].ToString() == "1" || X25[1].ToString() == "3")
+            if (X25?[1].ToString() == "1" || X25?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X25[1].ToString() == "2")
+            if (X25?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X26[1].ToString() == "1" || X26[1].ToString() == "3")
+            if (X26?[1].ToString() == "1" || X26?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X26[1].ToString() == "2")
+            if (X26?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X27[1].ToString() == "1" || X27[1].ToString() == "3")
+            if (X27?[1].ToString() == "1" || X27?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X27[1].ToString() == "2")
+            if (X27?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X28[1].ToString() == "1" || X28[1].ToString() == "3")
+            if (X28?[1].ToString() == "1" || X28?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X28[1].ToString() == "2")
+            if (X28?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X29[1].ToString() == "1" || X29[1].ToString() == "3")
+            if (X29?[1].ToString() == "1" || X29?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X29[1].ToString() == "2")
+            if (X29?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X30[1].ToString() == "1" || X30[1].ToString() == "3")
+            if (X30?[1].ToString() == "1" || X30?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X30[1].ToString() == "2")
+            if (X30?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X31[1].ToString() == "1" || X31[1].ToString() == "3")
+            if (X31?[1].ToString() == "1" || X31?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X31[1].ToString() == "2")
+            if (X31?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X32[1].ToString() == "1" || X32[1].ToString() == "3")
+            if (X32?[1].ToString() == "1" || X32?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X32[1].ToString() == "2")
+            if (X32?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X33[1].ToString() == "1" || X33[1].ToString() == "3")
+            if (X33?[1].ToString() == "1" || X33?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X33[1].ToString() == "2")
+            if (X33?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X34[1].ToString() == "1" || X34[1].ToString() == "3")
+            if (X34?[1].ToString() == "1" || X34?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X34[1].ToString() == "2")
+            if (X34?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X35[1].ToString() == "1" || X35[1].ToString() == "3")
+            if (X35?[1].ToString() == "1" || X35?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X35[1].ToString() == "2")
+            if (X35?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X36[1].ToString() == "1" || X36[1].ToString() == "3")
+            if (X36?[1].ToString() == "1" || X36?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X36[1].ToString() == "2")
+            if (X36?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X37[1].ToString() == "1" || X37[1].ToString() == "3")
+            if (X37?[1].ToString() == "1" || X37?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X37[1].ToString() == "2")
+            if (X37?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X38[1].ToString() == "1" || X38[1].ToString() == "3")
+            if (X38?[1].ToString() == "1" || X38?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X38[1].ToString() == "2")
+            if (X38?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
-            if (X39[1].ToString() == "1" || X39[1].ToString() == "3")
+            if (X39?[1].ToString() == "1" || X39?[1].ToString() == "3")
             {
                 MagicCubeRotateTwo.rotateSpeed = 10;
             }
-            if (X39[1].ToString() == "2")
+            if (X39?[1].ToString() == "2")
             {
                 MagicCubeRotateTwo.rotateSpeed = 5;
             }
@@ -3171,8 +3172,6 @@ public class AnimScript : MonoBehaviour
         TakePhoto.U8 = null;
         TakePhoto.U9 = null;
 
-        // X40Start, X40End and X40 are not included in the lists below. They keep their values
-        // until Next or Last sets them again.
         X1Start = false;
         X2Start = false;
         X3Start = false;
@@ -3212,6 +3211,7 @@ public class AnimScript : MonoBehaviour
         X37Start = false;
         X38Start = false;
         X39Start = false;
+        X40Start = false;
         X1End = false;
         X2End = false;
         X3End = false;
@@ -3251,6 +3251,7 @@ public class AnimScript : MonoBehaviour
         X37End = false;
         X38End = false;
         X39End = false;
+        X40End = false;
         X1 = null;
         X2 = null;
         X3 = null;
@@ -3290,6 +3291,7 @@ public class AnimScript : MonoBehaviour
         X37 = null;
         X38 = null;
         X39 = null;
+        X40 = null;
         // Clearing both sources leaves input and output with nothing to read when the next scan
         // starts, apart from copies already held by a live instance.
         OrderCube.InPutC = null;
@@ -3411,6 +3413,7 @@ public class AnimScript : MonoBehaviour
         X37Start = false;
         X38Start = false;
         X39Start = false;
+        X40Start = false;
         X1End = false;
         X2End = false;
         X3End = false;
@@ -3450,6 +3453,7 @@ public class AnimScript : MonoBehaviour
         X37End = false;
         X38End = false;
         X39End = false;
+        X40End = false;
     }
     /// <summary>
     /// Closes the quit dialog without quitting.

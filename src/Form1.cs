@@ -494,12 +494,13 @@ public class Form1 : MonoBehaviour
             // shifts every later character.
             TB = u2u1 + f0f1 + " " + u1u2 + r1r0 + " " + u0u1 + b2b1 + " " + u1u0 + l1l2 + " " + d2d1 + f2f1 + " " + d1d0 + r1r2 + " " + d0d1 + b0b1 + " " + d1d2 + l1l0 + " " + f1f2 + r2r1 + " " + f1f0 + l2l1 + " " + b1b2 + r0r1 + " " + b1b0 + l0l1 + " " + u2u2 + f0f2 + r2r0 + " " + u0u2 + r0r0 + b2b2 + " " + u0u0 + b2b0 + l0l2 + " " + u2u0 + l2l2 + f0f0 + " " + d2d0 + r2r2 + f2f2 + " " + d2d2 + f2f0 + l2l0 + " " + d0d2 + l0l0 + b0b0 + " " + d0d0 + b0b2 + r0r2;
             // Any exception from the solver, for example on a string it cannot parse, lands in the
-            // catch below. text1 then keeps whatever it showed before.
+            // catch below, which clears text1 so no earlier solution stays shown.
             text1.text = RubikSolve.GetResult(TB);
             Debug.Log(text1.text);
         }
         catch (System.Exception)
         {
+            text1.text = "";
             // Errors are only logged, never shown on screen. The full string is logged first so
             // the failing input can be rebuilt.
             Debug.Log(TB);

@@ -262,6 +262,17 @@ public class ReadCamera : MonoBehaviour
         }
     }
 
+    /// <summary>
+    /// Stops the camera when the scene closes, so the device does not stay on.
+    /// </summary>
+    void OnDestroy()
+    {
+        if (tex1 != null)
+        {
+            tex1.Stop();
+        }
+    }
+
 
     /// <summary>
     /// Samples the eight outer sticker positions around the image centre. Each position is one

@@ -252,16 +252,16 @@ public class VideoController : MonoBehaviour
 
         yield return _www;
 
-        // isDone is always true after yielding the request, even when it failed. An error response
-        // is still written to disk and then found as an existing file on later runs.
-        if (_www.isDone)
+        // isDone is always true after yielding the request, even when it failed, so only a request
+        // with no error is written to disk. A failed one leaves no file, and the next visit
+        // downloads again.
+        if (_www.isDone && string.IsNullOrEmpty(_www.error))
         {
             print("视频加载完成");
             image.fillAmount = 1;
             per.text = "100%";
             byte[] bytes = _www.bytes;
-            // isLoading stays true here, so Update keeps adding to the fill. It is capped back to
-            // 95% on the next frame after the 100% set above.
+            isLoading = false;
             creat(bytes);
         }
 

@@ -32,8 +32,20 @@ public class PlaybackTests
         Assert.Equal(1, Play.Obj("PlayPS").GetComponent<ParticleSystem>().playCount);
         Assert.Equal(1, Play.Obj("PlayPS").GetComponent<AudioSource>().playCount);
         Assert.Equal(Cube.Solved, Painted());
-        // At SpecialHigh AnimScript reads X1..X39 every frame and throws past the last move.
-        Assert.Equal(speed == "SpecialHighButton" ? 1 : 0, Play.Logs.Count(l => l.StartsWith("NullReferenceException")));
+        Assert.DoesNotContain(Play.Logs, l => l.Contains("Exception"));
+    }
+
+    [Fact]
+    public void ASolutionEndingInASeparatorIsSplitIntoItsMoves()
+    {
+        Play.Open("2");
+        Scan("R1 U1");
+        OrderCube.con = false;
+        OrderCube.OutPutC = "U3 R3 ";
+        Play.Do("wait 2", "click AnimScript.PlayN", "wait 12");
+        Assert.Equal("2/2", Text("textc"));
+        Assert.Equal(Cube.Solved, Painted());
+        Assert.DoesNotContain(Play.Logs, l => l.Contains("Exception"));
     }
 
     [Fact]

@@ -56,8 +56,10 @@ public class ScanTests
     public void TakePhotoTakesAFaceOnlyInItsTurnAndNotWithin3SecondsOfItsPrompt()
     {
         Play.Open("1");
+        int textures = Texture2D.alive;
         Play.Do("show " + Yellow, "wait 3");
         Assert.Equal("........", Slots(typeof(TakePhoto), "U"));
+        Assert.Equal(textures, Texture2D.alive);
         Play.Do("show " + Red);
         Until(() => Play.Shown("YellowPage"));
         Play.Do("show " + Yellow);

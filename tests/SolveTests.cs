@@ -82,7 +82,7 @@ public class SolveTests
     };
 
     [Fact]
-    public void Form1SolvesThePaintedCubeAndLogsAStringItCannotSolve()
+    public void Form1SolvesThePaintedCubeAndClearsTheAnswerForAStringItCannotSolve()
     {
         Play.Open("Form1");
         var letters = Cube.Scrambled.Replace(" ", "");
@@ -97,5 +97,8 @@ public class SolveTests
         Play.Do("paint " + FormStickers[0] + " " + FormColours[letters[0]], "click Form1.Start_Button");
         string solution = Play.Get<Form1>().text1.text;
         Assert.Equal(Cube.Solved, Cube.Apply(Cube.Scrambled, solution));
+
+        Play.Do("paint " + FormStickers[0] + " " + FormColours[letters[1]], "click Form1.Start_Button");
+        Assert.Equal("", Play.Get<Form1>().text1.text);
     }
 }

@@ -98,12 +98,22 @@ public class StudyTests
     }
 
     [Fact]
-    public void WithTheServerStoppedTheEmptyAnswerIsWrittenAndPlayed()
+    public void AFailedDownloadIsNeitherStoredNorPlayedAndTheNextVisitDownloadsAgain()
     {
-        string file = Pick("EighthPage/Steps/Step3") + "/kecheng20.mp4";
+        string data = Pick("EighthPage/Steps/Step3");
+        using (var empty = new MediaServer(Directory.CreateTempSubdirectory("empty-").FullName, port))
+        {
+            _ = empty.Run();
+            UntilPlayed();
+        }
+        Assert.False(File.Exists(data + "/kecheng20.mp4"));
+        Assert.Empty(Handheld.played);
+
+        using var media = new MediaServer(StudyTests.media, port);
+        _ = media.Run();
+        Play.Do("click VideoController.Back", "toggle EighthPage/Steps/Step3 on", "click UI_ControllerS1.PageStartButton", "click UI_ControllerS1.JumpVideoScene");
         UntilPlayed();
-        Assert.Equal(0, new FileInfo(file).Length);
-        Assert.Equal(new[] { file }, Handheld.played);
+        Assert.Equal(new[] { data + "/kecheng20.mp4" }, Handheld.played);
     }
 
     [Fact]

@@ -79,12 +79,22 @@ namespace UnityEngine
 
     public class Texture2D : Texture
     {
+        /// <summary>Textures made and not yet destroyed: what they hold stays in memory until then.</summary>
+        public static int alive;
         Color[,] pixels;
         public Texture2D(int width, int height)
         {
             this.width = Math.Max(width, 0);
             this.height = Math.Max(height, 0);
             pixels = new Color[this.width, this.height];
+            alive++;
+        }
+
+        internal override void Free()
+        {
+            if (pixels == null) return;
+            pixels = null;
+            alive--;
         }
 
         public Color GetPixel(int x, int y) =>
@@ -174,9 +184,10 @@ namespace UnityEngine
     public class WWW
     {
         static readonly HttpClient client = new HttpClient();
-        readonly Task<byte[]> task;
+        readonly Task<(byte[] bytes, string error)> task;
 
-        /// <summary>A failed request gives what it got: an error page's bytes, or none.</summary>
+        /// <summary>A failed request gives what it got (an error page's bytes, or none) and an error:
+        /// the HTTP status, or why nothing came; error is null on success.</summary>
         public WWW(string url)
         {
             task = Task.Run(async () =>
@@ -184,17 +195,19 @@ namespace UnityEngine
                 try
                 {
                     var response = await client.GetAsync(url);
-                    return await response.Content.ReadAsByteArrayAsync();
+                    var body = await response.Content.ReadAsByteArrayAsync();
+                    return (body, response.IsSuccessStatusCode ? null : (int)response.StatusCode + " " + response.ReasonPhrase);
                 }
-                catch (HttpRequestException)
+                catch (HttpRequestException e)
                 {
-                    return new byte[0];
+                    return (new byte[0], e.Message);
                 }
             });
         }
 
         public bool isDone => task.IsCompleted;
-        public byte[] bytes => task.Result;
+        public byte[] bytes => task.Result.bytes;
+        public string error => task.Result.error;
     }
 }
 

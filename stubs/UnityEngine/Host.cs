@@ -38,9 +38,12 @@ namespace UnityEngine
             pending = name;
         }
 
-        /// <summary>Opens a scene now: the old objects go, the builder makes the new ones.</summary>
+        /// <summary>Opens a scene now: the old objects go (their started scripts get OnDestroy), the
+        /// builder makes the new ones.</summary>
         public static void Load(string name)
         {
+            foreach (var mb in objects.SelectMany(o => o.Components.OfType<MonoBehaviour>()).Where(m => m.started).ToList())
+                Safe(() => Call(mb, "OnDestroy"));
             objects = new List<GameObject>();
             pending = null;
             scene = name;

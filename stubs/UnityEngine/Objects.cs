@@ -11,6 +11,10 @@ namespace UnityEngine
     {
         public string name;
         public override string ToString() => name;
+
+        /// <summary>Frees what the object holds (here only a texture's pixels).</summary>
+        public static void Destroy(Object obj) => obj?.Free();
+        internal virtual void Free() { }
     }
 
     public class GameObject : Object
