@@ -13,8 +13,8 @@ public class AnimScript : MonoBehaviour
     private string input;
     /// <summary>
     /// X1 to X40 each hold one two-character move taken from the solution string. The first
-    /// character is the face and the second is the digit the speed code below reads. They stay null
-    /// past the last move of a shorter solution.
+    /// character is the face and the second is the digit the speed code below reads. Past the last
+    /// move they stay null, or after ChangeScene2 hold the earlier solution's moves.
     /// </summary>
     public static string X1;
     public static string X2;
@@ -1572,7 +1572,7 @@ public class AnimScript : MonoBehaviour
 
             for (int i = 0; i < output.Length; i++)
             {
-                // An empty output skips the outer loop altogether, so countZ and X1 keep whatever
+                // An output shorter than one move sets nothing, so countZ and X1 keep whatever
                 // values they held before.
                 if (1 < output.Length)
                 {
@@ -1836,7 +1836,7 @@ public class AnimScript : MonoBehaviour
         }
         // At High speed the rotation speed follows each move's digit: 1 or 3 gives 4, and 2 gives
         // 2. The checks run from X1 to X39 and each one overwrites the last, so the last of these
-        // moves with a matching digit decides the value. Slots past the last move are null and
+        // moves with a matching digit decides the value. Null slots past the last move
         // match neither digit.
         if (UI_Comtroller.High)
         {
@@ -2476,7 +2476,7 @@ public class AnimScript : MonoBehaviour
             }
         }
         // Normal is the only speed flag that clears itself, so it applies once. The other flags
-        // stay set until ChangeScene clears them.
+        // stay set until ChangeScene clears them; ChangeScene2 clears all but SpecialHigh.
         if (UI_Comtroller.Normal)
         {
             timeTest = 4.5f;
@@ -2494,8 +2494,8 @@ public class AnimScript : MonoBehaviour
     /// </summary>
     public void Next()
     {
-        // Raised before the gate, so even a call that is ignored restarts the 1.5 s forward
-        // lockout in Update.
+        // Raised before the gate, so even a call that is ignored starts the 1.5 s forward
+        // lockout in Update, if it is not already running.
         isNext = true;
         if (timer1 > 1.1f && ToLast == true)
         {
@@ -3309,7 +3309,7 @@ public class AnimScript : MonoBehaviour
     }
     /// <summary>
     /// A lighter reset. Unlike ChangeScene, it leaves SpecialHigh, rotateSpeed, Check.isCheck,
-    /// OrderCube.isPut, the move strings X1 to X39 and both solution sources untouched.
+    /// OrderCube.isPut, the move strings X1 to X40 and both solution sources untouched.
     /// </summary>
     public void ChangeScene2()
     {

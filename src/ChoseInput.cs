@@ -52,8 +52,8 @@ public class ChoseInput : MonoBehaviour {
         // GameObject.Find matches the exact object name and only returns active objects. If a
         // piece is renamed, missing or inactive, the result is null and its first GetChild call
         // throws, which stops the rest of this frame's painting. This lookup sits before the null
-        // test, so it runs every frame even while there is no input. All twenty pieces are looked
-        // up again on every frame.
+        // test, so it runs every frame even while there is no input; the other pieces are looked up
+        // every frame while there is.
         var UF1 = GameObject.Find ("UF1");
         // Only null is filtered here. Any string shorter than 67 characters throws
         // IndexOutOfRangeException at the first missing index, and that ends this Update early.

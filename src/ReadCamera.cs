@@ -91,8 +91,8 @@ public class ReadCamera : MonoBehaviour
         }
 
         // Each block reads the centre pixel, decides which face is held up, and starts a reading
-        // only if that face is the current one. The thresholds here match the letter thresholds
-        // used in Check(). Blue (r<=0.2, g<=0.3, b>=0.4) is the colour Check() stores as "F".
+        // only if that face is the current one. The thresholds here use the numbers of the letter
+        // thresholds in Check(). Blue (r<=0.2, g<=0.3, b>=0.4) is the colour Check() stores as "F".
         if (tex1.GetPixel(tex1.width / 2, tex1.height / 2).r <= 0.2f)      //카메라의 중앙 픽셀의 rgb값을 받아와서 각 면에 따라 조건문 실행
         {
             if (tex1.GetPixel(tex1.width / 2, tex1.height / 2).g <= 0.3f)
@@ -211,7 +211,7 @@ public class ReadCamera : MonoBehaviour
             }
         }
 
-        // The green centre thresholds (r<=0.15, g>=0.45, b<=0.3) are the same ones Check() uses
+        // The green centre thresholds (r<=0.15, g>=0.45, b<=0.3) use the numbers Check() uses
         // for "B". This is the last face in the sequence.
         if (tex1.GetPixel(tex1.width / 2, tex1.height / 2).r <= 0.15f)
         {

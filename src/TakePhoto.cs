@@ -434,8 +434,8 @@ public class TakePhoto : MonoBehaviour
         {
             timeBule += Time.deltaTime;
         }
-        // Retry window. istimeR is raised whenever a face was detected but not every slot was
-        // filled.
+        // Retry window. istimeR is raised whenever a face is detected in its turn; only a face
+        // that still has an empty slot is wiped below.
         if (istimeR == true)
         {
             timeR += Time.deltaTime;
@@ -584,7 +584,7 @@ public class TakePhoto : MonoBehaviour
 
             //获取16,14,12,22,26,23,25,27颜色
             Color s16f = T.GetPixel((int)Px / 6, (int)(Py * 5) / 6);
-            // This and the next lines sample a 3 by 3 grid at 1/6, 1/2 and 5/6 of each side,
+            // With the line above, these sample a 3 by 3 grid at 1/6, 1/2 and 5/6 of each side,
             // skipping the middle. For Px = 300 the x positions are 50, 150 and 250. The centre
             // cell is never sampled because it is the face's own colour.
             Color s14f = T.GetPixel((int)Px / 2, (int)(Py * 5) / 6);
@@ -755,8 +755,8 @@ public class TakePhoto : MonoBehaviour
                 || (HR032 * 360 <= 189 && HR032 * 360 >= 140 && SR032 * 100 > 20 && VR032 * 100 > 20 && (HRT * 360 <= 30 || HRT * 360 > 350) && SRT * 100 > 20 && VRT * 100 > 20))
             {
                 // Red face test: a middle point with hue 140–189° and a corner with red hue (≤30°
-                // or >350°), all with saturation and value above 20%. The range test carries a
-                // face's detection across the wrap at 360°.
+                // or >350°), all with saturation and value above 20%. The OR on the corner hue
+                // takes red on both sides of the wrap at 360°.
                 if (StartRed == true)
                 {
                     RedFalse = true;
@@ -813,8 +813,8 @@ public class TakePhoto : MonoBehaviour
                     if (R9 == "D") { R9H = "白色"; }
                     if (R9 == "R") { R9H = "红色"; }
                     if (R9 == "U") { R9H = "黄色"; }
-                    // An empty slot shows as blank, because its display field keeps its old value
-                    // or null.
+                    // An empty slot shows its display field's last value, or nothing if it was
+                    // never set.
                     text10.text = R1H + " " + R2H + " " + R3H + " " + R4H + " " + R6H + " " + R7H + " " + R8H + " " + R9H;
                     // The face is finished only when all eight slots are set. The sound plays, red
                     // is switched off, and yellow is armed with a fresh timer.
@@ -880,8 +880,8 @@ public class TakePhoto : MonoBehaviour
                 || ((HR032 * 360 <= 30 || HR032 * 360 > 350) && SR032 * 100 > 20 && VR032 * 100 > 20 && HRT * 360 >= 35 && HRT * 360 < 75 && SRT * 100 > 20 && VRT * 100 > 20))
             {
 
-                // The yellow face is detected by a red-hued middle point plus a corner hue of
-                // 35–75°. It is accepted only 3 seconds or more after yellow was armed.
+                // The yellow face is detected by a red-hued middle point plus a corner hue from
+                // 35° to below 75°. It is accepted only once yellow has been armed over 3 seconds.
                 if (StartYellow == true && timeYellow > 3)
                 {
                     istimeR = true;

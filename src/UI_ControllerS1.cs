@@ -34,8 +34,7 @@ public class UI_ControllerS1 : MonoBehaviour
     public GameObject SixthPage;
     public GameObject SixManipulationOne;
     /// <summary>
-    /// Declared between the sixth-lesson steps because FishRightJump swaps step one for FishRight
-    /// and step two for FishLeft.
+    /// FishRightJump swaps step one for FishRight and step two for FishLeft.
     /// </summary>
     public GameObject FishRight;
     public GameObject SixManipulationTwo;
@@ -484,8 +483,7 @@ public class UI_ControllerS1 : MonoBehaviour
     //返回主菜单
     public void JumpScene()
     {
-        // Build index 0, the same scene the main menu loads from. Index 6 below is the video
-        // scene.
+        // Build index 0 is the main menu. Index 6 below is the video scene.
         SceneManager.LoadScene(0);
 
     }

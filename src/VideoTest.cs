@@ -9,7 +9,7 @@ public static class VideoTest
 	/// </summary>
 	public static int GetVideoTimeCount(this VideoPlayer vp)
     {
-        return (int)((float)vp.frameCount / (float)vp.frameRate);
+        return (int)(vp.frameCount / vp.frameRate);
     }
 
     /// <summary>
@@ -17,7 +17,7 @@ public static class VideoTest
 	/// </summary>
 	public static float GetVideoProgression(this VideoPlayer vp)
     {
-        return (float)(vp.time / ((float)vp.frameCount / (float)vp.frameRate));
+        return (float)(vp.time / (vp.frameCount / vp.frameRate));
     }
 
     /// <summary>
